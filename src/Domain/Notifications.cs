@@ -1,0 +1,7 @@
+namespace Domain
+{
+    public class CountNotifications
+    {
+        public int total { get; set; }
+    }
+}

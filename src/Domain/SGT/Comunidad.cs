@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain
+{
+    public class SGTComunidad
+    {
+        [Key]
+        public string IdComunidad { get; set; }
+        public string ComunidadLengua { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain
+{
+    public class SGTEstCivil
+    {
+        [Key]
+        public string IdEstCivil { get; set; }
+        public string EstadoCivil { get; set; }
+    }
+}

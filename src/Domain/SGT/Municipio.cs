@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain
+{
+    public class SGTMunicipio
+    {
+        [Key]
+        public string IdMuni { get; set; }
+        public string Municipio { get; set; }
+    }
+}
