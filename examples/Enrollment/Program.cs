@@ -40,7 +40,7 @@ namespace Enrollment
                 EstadoConvenio = (int)EstadoConvenio.Aprobado
             };
 
-            Console.WriteLine($"{persona.Nombres} {persona.Apellidos} ({user.UserName}) inscrita en {curso.Nombre}, edición {edicion.NumeroEdicion}/{edicion.Year}, cupo {edicion.CupoActual}/{edicion.LimiteCupo}");
+            Console.WriteLine($"{persona.Nombres} {persona.Apellidos} ({inscripcion.AppUser.UserName}) inscrita en {inscripcion.CATEdiciones.CATCursos.Nombre}, edición {inscripcion.CATEdiciones.NumeroEdicion}/{inscripcion.CATEdiciones.Year}, cupo {edicion.CupoActual}/{edicion.LimiteCupo}");
             Console.WriteLine($"Convenio por {convenio.Monto} para la edición {convenio.CATEdiciones.NumeroEdicion}: {(TipoConvenio)convenio.TipoConvenio}, {(EstadoConvenio)convenio.EstadoConvenio}");
             Console.WriteLine($"Token activo: {token.IsActive}");
             token.Revoked = DateTime.UtcNow;
